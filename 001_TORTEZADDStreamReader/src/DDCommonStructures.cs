@@ -1,0 +1,9 @@
+namespace TORTEZA.DDStreamReader
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    class DDCommonStructures
+    {
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+
+namespace TORTEZA.DDStreamReader
+{
+    /// <summary>
+    /// Holds one read-only FileStream per split part, shared through a static instance.
+    /// </summary>
+    [Serializable]
+    class StreamObjects
+    {
+        private System.IO.FileStream[] m_arrFileStream;
+        private static StreamObjects m_objStreamObj;
+
+        private StreamObjects() { }
+
+        private StreamObjects(string p_strFilePath)
+        {
+            int l_intFiles = 0;
+
+            // The array is sized as the folder's file count minus one, assuming exactly one
+            // non-.txt-excluded file; a folder with more than one .txt file leaves null slots at
+            // the end.
+            l_intFiles = System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(p_strFilePath)).Length;
+
+            if (l_intFiles == 1)
+            {
+                m_arrFileStream = new System.IO.FileStream[1];
+            }
+            else
+            {
+                m_arrFileStream = new System.IO.FileStream[l_intFiles - 1];
+            }
+
+            int l_intLoop = 0;
+
+            // Files are opened in the order Directory.GetFiles returns them, which sets the part
+            // order used for offset mapping.
+            foreach (string l_strFile in System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(p_strFilePath)))
+            {
+                if (!l_strFile.EndsWith(".txt"))
+                {
+                    m_arrFileStream[l_intLoop] = new System.IO.FileStream(l_strFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+                    l_intLoop++;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Each call replaces the shared instance, so every DDStreamReader uses the streams of the
+        /// most recently constructed one.
+        /// </summary>
+        internal static StreamObjects CreateInstance(string p_strFilePath)
+        {
+                m_objStreamObj = new StreamObjects(p_strFilePath);
+                return m_objStreamObj;
+        }
+
+        internal static System.IO.FileStream[] GetFileStms()
+        {
+            return m_objStreamObj.m_arrFileStream;
+        }
+
+        internal static System.IO.FileStream GetFileStm(int p_intIndex)
+        {
+            return m_objStreamObj.m_arrFileStream[p_intIndex];
+        }
+
+        internal static System.IO.BinaryReader GetBinReader(int p_intIndex)
+        {
+            return new System.IO.BinaryReader(m_objStreamObj.m_arrFileStream[p_intIndex]);
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace FarsiLibrary.Win.Design
+{
+    public interface ICaptionSupport
+    {
+        string Caption { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace FarsiLibrary.Win.Helpers
+{
+    public delegate void CollectionChange(int index, object value);
+
+    public delegate void CollectionClear();
+}

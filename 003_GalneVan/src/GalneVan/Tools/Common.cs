@@ -1,0 +1,10 @@
+namespace GalneVan.Tools
+{
+   internal class Common
+    {
+        public Common()
+        {
+ 
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace PrinoVex.UIFramework
+{
+    public enum ImagePosition
+    {
+        TopLeft,
+        TopCenter,
+        TopRight,
+        CenterLeft,
+        CenterRight,
+        AbsoluteMiddle,
+        BottomLeft,
+        BottomCenter,
+        BottomRight,
+    }
+}
