@@ -1,0 +1,4 @@
+using Xunit;
+
+// WinForms under Mono wants one UI thread: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
