@@ -1,4 +1,3 @@
-using PrinoVex.Gadgets.ProductProperties;
 using System.Windows.Forms;
 
 namespace PrinoVex.Gadgets

@@ -4,7 +4,6 @@ using Redemption;
 using Logger;
 using GalneVan.Tools;
 using GalneVan.Tools.SysButton;
-using GalneVan.Tools.SysControl;
 using GalneVan.Tools.SysDataGridView;
 using GalneVan.Tools.SysLabel;
 using GalneVan.Tools.SysPanel;
