@@ -100,7 +100,7 @@ namespace GalneVan.Tools.SysAlertMessage
                 // one button width plus a 13 pixel gap to its left (75 + 13 = 88).
                 switch (p_objAlertparams.ChoiceButton)
                 {
-                    case Choice.YES_NO:
+                    case Choice.YESNO:
                         sysButtonOK.Visible = false;
 
                         sysButtonYes.Visible = true;
@@ -111,9 +111,9 @@ namespace GalneVan.Tools.SysAlertMessage
 
                         break;
 
-                    // In this case the Yes button is the only one shown, so a click reports
-                    // DialogResult.Yes, not OK.
-                    case Choice.OK_CANCEL:
+                    // With YES the Yes button is the only one shown, so a click reports
+                    // DialogResult.Yes.
+                    case Choice.YES:
                         sysButtonOK.Visible = false;
                         sysButton_No.Visible = false;
 
@@ -122,8 +122,8 @@ namespace GalneVan.Tools.SysAlertMessage
 
                         break;
 
-                    // Here No is the only button, so a click reports DialogResult.No.
-                    case Choice.CANCEL:
+                    // With NO the No button is the only one, so a click reports DialogResult.No.
+                    case Choice.NO:
                         sysButton_No.Visible = true;
                         sysButton_No.Location = new System.Drawing.Point(428, 5);
 

@@ -74,7 +74,7 @@ namespace GalneVan.Tools.SysAlertMessage
                 // 280, 357 and 435.
                 switch (p_objAlertparams.ChoiceButton)
                 {
-                    case Choice.YES_NO:
+                    case Choice.YESNO:
                         sysButtonOK.Visible = false;
                         sysButtonYes.Visible = true;
                         // Positions are relative to the bottom panel. For example, No sits at x
