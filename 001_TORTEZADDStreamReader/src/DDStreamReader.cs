@@ -57,11 +57,14 @@ namespace TORTEZA.DDStreamReader
 
                         while (l_intBytesLeftToBeRead > 0)
                         {
-                            // Past the last part the previous reader is kept and reread from
-                            // position 0.
+                            // Past the last part the read ends, with the bytes that exist.
                             if (StreamObjects.GetFileStms().Length > ++l_lngStreamNumber)
                             {
                                 l_objBinReader = new System.IO.BinaryReader(StreamObjects.GetFileStm((int)l_lngStreamNumber));
+                            }
+                            else
+                            {
+                                break;
                             }
                             l_objBinReader.BaseStream.Position = 0;
                             // When the remaining count fits in this part, the read finishes here.

@@ -33,9 +33,11 @@ namespace TORTEZA.DDStreamReader
 
             int l_intLoop = 0;
 
-            // Files are opened in the order Directory.GetFiles returns them, which sets the part
-            // order used for offset mapping.
-            foreach (string l_strFile in System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(p_strFilePath)))
+            // Files are opened in ordinal name order (image.001, image.002, ...), which sets the
+            // part order used for offset mapping.
+            string[] l_arrFiles = System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(p_strFilePath));
+            Array.Sort(l_arrFiles, StringComparer.Ordinal);
+            foreach (string l_strFile in l_arrFiles)
             {
                 if (!l_strFile.EndsWith(".txt"))
                 {
