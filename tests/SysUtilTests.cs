@@ -17,7 +17,7 @@ namespace Tests
                 {
                     l_blnOkShown = Dialogs.Find(p_objForm, "sysButtonOK").Visible;
                     l_blnNoShown = Dialogs.Find(p_objForm, "sysButton_No").Visible;
-                    ((Button)Dialogs.Find(p_objForm, "sysButtonYes")).PerformClick();
+                    Dialogs.Click(p_objForm, "sysButtonYes");
                 });
             Assert.Equal(DialogResult.Yes, l_objResult);
             Assert.True(l_blnNoShown);
