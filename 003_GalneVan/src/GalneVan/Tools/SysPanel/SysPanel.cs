@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace GalneVan.Tools.SysPanel
@@ -78,6 +80,64 @@ namespace GalneVan.Tools.SysPanel
            set
            {
                f_blnCurvedge = value;
+               setEdgeRegion();
+           }
+       }
+
+       /// <summary>
+       /// Clips the panel to a rounded rectangle when IsCurledEdge is set
+       /// </summary>
+       private void setEdgeRegion()
+       {
+           Region = f_blnCurvedge ? new Region(getEdgePath(new Rectangle(0, 0, Width, Height))) : null;
+       }
+
+       /// <summary>
+       /// The panel's outline: a rounded rectangle when IsCurledEdge is set, else a plain one
+       /// </summary>
+       private GraphicsPath getEdgePath(Rectangle p_objRect)
+       {
+           GraphicsPath l_objPath = new GraphicsPath();
+           int l_intDiameter = 10;
+           if (!f_blnCurvedge)
+           {
+               l_objPath.AddRectangle(p_objRect);
+               return l_objPath;
+           }
+           l_objPath.AddArc(p_objRect.X, p_objRect.Y, l_intDiameter, l_intDiameter, 180, 90);
+           l_objPath.AddArc(p_objRect.Right - l_intDiameter, p_objRect.Y, l_intDiameter, l_intDiameter, 270, 90);
+           l_objPath.AddArc(p_objRect.Right - l_intDiameter, p_objRect.Bottom - l_intDiameter, l_intDiameter, l_intDiameter, 0, 90);
+           l_objPath.AddArc(p_objRect.X, p_objRect.Bottom - l_intDiameter, l_intDiameter, l_intDiameter, 90, 90);
+           l_objPath.CloseFigure();
+           return l_objPath;
+       }
+
+       /// <summary>
+       /// Override for size changed event: the rounded edge follows the new size
+       /// </summary>
+       /// <param name="e"></param>
+       protected override void OnSizeChanged(EventArgs e)
+       {
+           base.OnSizeChanged(e);
+           if (f_blnCurvedge)
+           {
+               setEdgeRegion();
+           }
+       }
+
+       /// <summary>
+       /// Override for paint event: draws the one-pixel border in PanelBorderColor
+       /// </summary>
+       /// <param name="e"></param>
+       protected override void OnPaint(PaintEventArgs e)
+       {
+           base.OnPaint(e);
+           if (fg != MyEnum.Default)
+           {
+               using (Pen l_objPen = new Pen(Color.FromName(fg.ToString())))
+               {
+                   e.Graphics.DrawPath(l_objPen, getEdgePath(new Rectangle(0, 0, Width - 1, Height - 1)));
+               }
            }
        }
 
