@@ -75,6 +75,8 @@ namespace GalneVan.Tools.SysAlertMessage
                 {
                     this.sysLabel_Caption.Text = p_objAlertparams.ProductName;
                 }
+                // The window title mirrors the caption label, as in AlertMessage.
+                this.Text = this.sysLabel_Caption.Text;
 
                 text = p_objAlertparams.Message;
                 this.sysLabelMessage.Text = text;
