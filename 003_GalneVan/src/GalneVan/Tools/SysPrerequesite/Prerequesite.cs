@@ -355,8 +355,7 @@ namespace GalneVan.Tools.SysPrerequesite
                     this.sysActionPanel.Visible = true;
                     this.ActionTopPanel.Visible = true;
                     // The case labels must match, character for character, the RowName strings
-                    // passed to setImage in checkPrerequisite. No label here matches the office
-                    // row, so clicking that row keeps the previous text.
+                    // passed to setImage in checkPrerequisite.
                     switch (requisiteName)
                     {
                         case "Lotus Notes":
@@ -412,6 +411,11 @@ namespace GalneVan.Tools.SysPrerequesite
                             this.ActionLinkLabel.Visible = false;
                             lblregisterLink.Visible = false;
                             break;                        
+                        case "Microsoft Office 2007 or Above Version":
+                            this.ActionLabel.Text = "Microsoft Office 2007 or Above Version is not installed on the System.";
+                            this.ActionLinkLabel.Visible = false;
+                            lblregisterLink.Visible = false;
+                            break;
                         default: break;
                     }
                 }
@@ -462,19 +466,26 @@ namespace GalneVan.Tools.SysPrerequesite
                             lblregisterLink.Visible = false;
                             break;
                         case "Access To File System":
-                            // These three cases leave ActionLinkLabel's visibility as it was, so a
-                            // link from a row clicked earlier can stay visible.
+                            // These cases have no link, so the one a row shown earlier left is hidden.
                             this.ActionLabel.Text = "Access to File System.";
+                            this.ActionLinkLabel.Visible = false;
                             lblregisterLink.Visible = false;
                             break;
                         case "32 Bit Operating SysTem":
                             this.ActionLabel.Text = "Operating System Type is 64 Bit.";
+                            this.ActionLinkLabel.Visible = false;
                             lblregisterLink.Visible = false;
                             break;
                         case ".Net Framework 3.5":
                             this.ActionLabel.Text = ".Net Framework 3.5 is installed on the machine.";
+                            this.ActionLinkLabel.Visible = false;
                             lblregisterLink.Visible = false;
                             break;                        
+                        case "Microsoft Office 2007 or Above Version":
+                            this.ActionLabel.Text = "Microsoft Office 2007 or Above Version is installed on the System.";
+                            this.ActionLinkLabel.Visible = false;
+                            lblregisterLink.Visible = false;
+                            break;
                       
                         default: break;
                     }
@@ -803,10 +814,9 @@ namespace GalneVan.Tools.SysPrerequesite
             string retVal = null;
             try
             {
-                // If the Novell ProgID resolves, this method returns without setting
-                // m_isNovellInstalled, so it stays false. The registry key is only checked when
-                // the ProgID is absent. retVal is always null, so the return value is never a
-                // version.
+                // A resolving Novell ProgID means Novell is installed. The registry key is only
+                // checked when the ProgID is absent. retVal is always null, so the return value is
+                // never a version.
                 Type reqType = Type.GetTypeFromProgID("Novell.Application", false);
 
                 if (reqType == null)
@@ -823,6 +833,10 @@ namespace GalneVan.Tools.SysPrerequesite
                     {
                         this.m_isNovellInstalled = false;
                     }
+                }
+                else
+                {
+                    this.m_isNovellInstalled = true;
                 }
             }
             catch (Exception ex)
@@ -1220,13 +1234,12 @@ namespace GalneVan.Tools.SysPrerequesite
                     if (value != null && value.Contains("Bitness"))
                     {
                         // Bitness is read from the Outlook 14.0 key. The 15.0 key below is read
-                        // only when this leaves the value empty, and the default "x86" means it is
-                        // not empty unless Bitness itself holds an empty string.
+                        // when there is no 14.0 key.
                         oulookBitFormat = (string)reqKey.GetValue("Bitness");
                     }
                 }
 
-                if (string.IsNullOrEmpty(oulookBitFormat))
+                if (reqKey == null)
                 {
                     regSubKey = @"SOFTWARE\Microsoft\Office\15.0\Outlook";
                     reqKey = Registry.LocalMachine.OpenSubKey(regSubKey, false);
