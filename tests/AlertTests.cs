@@ -98,6 +98,8 @@ namespace Tests
             Assert.True(l_blnShown);
             Assert.Equal("Report", l_objLink.Text);
             Assert.Equal("/tmp/report.txt", l_objLink.Links[0].LinkData);
+            Assert.Equal(0, l_objLink.Links[0].Start);
+            Assert.Equal(6, l_objLink.Links[0].Length);
 
             Dialogs.WhileOpen(() => SysUtil.ShowAlert("Company", "Product", "Message", "", "/tmp/report.txt", Choice.OK, IconType.INFORMATION), p_objForm =>
             {

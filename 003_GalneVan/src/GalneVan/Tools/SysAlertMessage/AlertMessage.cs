@@ -63,7 +63,7 @@ namespace GalneVan.Tools.SysAlertMessage
                 {
                     lnklblPath.Visible = true;
                     lnklblPath.Text = p_objAlertparams.LinkText;
-                    LinkLabel.Link link = new LinkLabel.Link(0, 0, p_objAlertparams.LinkValue);
+                    LinkLabel.Link link = new LinkLabel.Link(0, p_objAlertparams.LinkText.Length, p_objAlertparams.LinkValue);
                     // The Links list is cleared first so that index 0 is always this link, which
                     // the click handler reads.
                     lnklblPath.Links.Clear();
