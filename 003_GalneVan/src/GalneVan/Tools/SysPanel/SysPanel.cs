@@ -89,7 +89,15 @@ namespace GalneVan.Tools.SysPanel
        /// </summary>
        private void setEdgeRegion()
        {
-           Region = f_blnCurvedge ? new Region(getEdgePath(new Rectangle(0, 0, Width, Height))) : null;
+           if (!f_blnCurvedge)
+           {
+               Region = null;
+               return;
+           }
+           using (GraphicsPath l_objPath = getEdgePath(new Rectangle(0, 0, Width, Height)))
+           {
+               Region = new Region(l_objPath);
+           }
        }
 
        /// <summary>
@@ -135,8 +143,9 @@ namespace GalneVan.Tools.SysPanel
            if (fg != MyEnum.Default)
            {
                using (Pen l_objPen = new Pen(Color.FromName(fg.ToString())))
+               using (GraphicsPath l_objPath = getEdgePath(new Rectangle(0, 0, Width - 1, Height - 1)))
                {
-                   e.Graphics.DrawPath(l_objPen, getEdgePath(new Rectangle(0, 0, Width - 1, Height - 1)));
+                   e.Graphics.DrawPath(l_objPen, l_objPath);
                }
            }
        }
