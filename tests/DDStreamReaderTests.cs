@@ -1,3 +1,4 @@
+using System.Threading;
 using log4net.Appender;
 using log4net.Config;
 using TORTEZA.DDStreamReader;
@@ -23,6 +24,40 @@ namespace Tests
                 AssertRead(l_objReader, 150, 20, 150);
                 AssertRead(l_objReader, 90, 20, 90);
                 AssertRead(l_objReader, 50, 200, 50);
+            }
+        }
+
+        [Fact]
+        public void TwoReadersOnTwoThreadsEachGetTheirOwnBytes()
+        {
+            using (SplitImage l_objImage = new SplitImage())
+            {
+                DDStreamReader[] l_arrReaders = { new DDStreamReader(l_objImage.FirstPart, 0), new DDStreamReader(l_objImage.FirstPart, 0) };
+                int l_iWrong = 0;
+                Thread[] l_arrThreads = new Thread[2];
+                for (int l_iThread = 0; l_iThread < 2; l_iThread++)
+                {
+                    DDStreamReader l_objReader = l_arrReaders[l_iThread];
+                    int l_iOffset = 10 + l_iThread * 40;
+                    l_arrThreads[l_iThread] = new Thread(() =>
+                    {
+                        for (int l_iLoop = 0; l_iLoop < 20000; l_iLoop++)
+                        {
+                            byte[] l_btBuffer;
+                            l_objReader.Read(out l_btBuffer, l_iOffset, 40);
+                            if (l_btBuffer[0] != (byte)l_iOffset || l_btBuffer[39] != (byte)(l_iOffset + 39))
+                            {
+                                Interlocked.Increment(ref l_iWrong);
+                            }
+                        }
+                    });
+                    l_arrThreads[l_iThread].Start();
+                }
+                foreach (Thread l_objThread in l_arrThreads)
+                {
+                    l_objThread.Join();
+                }
+                Assert.Equal(0, l_iWrong);
             }
         }
 

@@ -8,7 +8,10 @@ namespace TORTEZA.DDStreamReader
     {
         private static ILog m_objLogFile = LogManager.GetLogger("DDStreamReader");
 
-        private object m_objLock = new Object();
+        /// <summary>
+        /// Shared by every instance, since all of them read the same static streams.
+        /// </summary>
+        private static object m_objLock = new Object();
         public long m_lngFileStartOffset;
         public DDStreamReader()
         {
@@ -18,7 +21,10 @@ namespace TORTEZA.DDStreamReader
         public DDStreamReader(string p_strFilePath, long p_lngFileStartOffset)
         {
             m_lngFileStartOffset = p_lngFileStartOffset;
-            StreamObjects.CreateInstance(p_strFilePath);
+            lock (m_objLock)
+            {
+                StreamObjects.CreateInstance(p_strFilePath);
+            }
         }
 
         public int Read(out byte[] p_btBuffer, long p_lngStartOffset, int p_iSize)
