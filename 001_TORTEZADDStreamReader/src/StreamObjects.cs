@@ -17,10 +17,8 @@ namespace TORTEZA.DDStreamReader
         {
             int l_intFiles = 0;
 
-            // The array is sized as the folder's file count minus one, assuming exactly one
-            // non-.txt-excluded file; a folder with more than one .txt file leaves null slots at
-            // the end.
-            l_intFiles = System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(p_strFilePath)).Length;
+            // The array holds one slot per part: every file in the folder that is not a .txt file.
+            l_intFiles = Array.FindAll(System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(p_strFilePath)), p_strFile => !p_strFile.EndsWith(".txt")).Length;
 
             if (l_intFiles == 1)
             {
@@ -28,7 +26,7 @@ namespace TORTEZA.DDStreamReader
             }
             else
             {
-                m_arrFileStream = new System.IO.FileStream[l_intFiles - 1];
+                m_arrFileStream = new System.IO.FileStream[l_intFiles];
             }
 
             int l_intLoop = 0;
