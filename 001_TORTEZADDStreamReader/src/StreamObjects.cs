@@ -47,11 +47,19 @@ namespace TORTEZA.DDStreamReader
 
         /// <summary>
         /// Each call replaces the shared instance, so every DDStreamReader uses the streams of the
-        /// most recently constructed one.
+        /// most recently constructed one; the replaced instance's streams are closed.
         /// </summary>
         internal static StreamObjects CreateInstance(string p_strFilePath)
         {
+                StreamObjects l_objPrevious = m_objStreamObj;
                 m_objStreamObj = new StreamObjects(p_strFilePath);
+                if (l_objPrevious != null)
+                {
+                    foreach (System.IO.FileStream l_objStream in l_objPrevious.m_arrFileStream)
+                    {
+                        l_objStream.Close();
+                    }
+                }
                 return m_objStreamObj;
         }
 
