@@ -36,6 +36,7 @@ namespace GalneVan.Tools.SysLabel
         #region Public Method
         protected override void OnMouseMove(System.Windows.Forms.MouseEventArgs e)
         {
+            base.OnMouseMove(e);
             // The delta is measured from the press point inside the label, so the window keeps the
             // same offset under the cursor.
             if ((e.Button == System.Windows.Forms.MouseButtons.Left) && (m_parent != null) && m_movable)

@@ -196,6 +196,7 @@ namespace GalneVan.Tools.SysPanel
 
        protected override void OnMouseMove(MouseEventArgs e)
        {
+          base.OnMouseMove(e);
           if (e.Button == MouseButtons.Left && m_parent != null)
           {
               if (m_movable == true)
