@@ -251,7 +251,7 @@ namespace GalneVan.Tools
                       frmPrerequesite.ShowDialog();
                       if (frmPrerequesite.m_isCreateFile)
                       {
-                         f.Create();
+                         f.Create().Close();
                       }
                   }
               }
