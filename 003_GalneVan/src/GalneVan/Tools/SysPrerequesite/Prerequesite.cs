@@ -534,8 +534,11 @@ namespace GalneVan.Tools.SysPrerequesite
                 {
                     LogObj.LogError("SysAlertMessage", "isOffice2007orAboveVersionInstalled", e.Message);
                 }
-                // The current user key is replaced here without being closed. Only the last key
-                // assigned to officeKey is closed at the end.
+                // The current user key is closed before officeKey moves on to the local machine.
+                if (officeKey != null)
+                {
+                    officeKey.Close();
+                }
                 officeKey = Registry.LocalMachine;
                 if (string.IsNullOrEmpty(strInstallPath))
                 {
@@ -581,6 +584,10 @@ namespace GalneVan.Tools.SysPrerequesite
                 if (!this.m_isOfficeUpgrade)
                 {
                     keyName = @"SOFTWARE\Microsoft\Office\12.0\Word";
+                    if (officeKey != null)
+                    {
+                        officeKey.Close();
+                    }
                     officeKey = Registry.LocalMachine;
                     try
                     {
@@ -682,7 +689,7 @@ namespace GalneVan.Tools.SysPrerequesite
                 subkey = "SOFTWARE\\Microsoft\\Office\\12.0\\Word";
                 // 0x80000002 is HKEY_LOCAL_MACHINE, as in RegHive. WOW64_64Key (0x100) makes a 32
                 // bit process open the 64 bit view. A result of 0 means success. The opened handle
-                // is never passed to RegCloseKey.
+                // is passed to RegCloseKey once the check is made.
                 result = RegOpenKeyEx((UIntPtr)0x80000002, subkey, 0, (int)(RegSAM.QueryValue | RegSAM.WOW64_64Key), out hkey);
                 if (result != 0)
                 {
@@ -700,6 +707,10 @@ namespace GalneVan.Tools.SysPrerequesite
                 else
                 {
                     blnReturn = true;
+                }
+                if (blnReturn)
+                {
+                    RegCloseKey(hkey);
                 }
             }
             catch (Exception ex)
@@ -971,6 +982,7 @@ namespace GalneVan.Tools.SysPrerequesite
                     retVal = reqKey.GetValue(val).ToString();
                     break;
                 }
+                reqKey.Close();
                 this.m_isLotusNotesInstalled = true;
             }
             catch (Exception)
