@@ -1315,12 +1315,16 @@ namespace GalneVan.Tools.SysPrerequesite
                 process.StartInfo.CreateNoWindow = true;
                 process.StartInfo.RedirectStandardOutput = true;
                 process.Start();
-                // Waits for regsvr32 to exit. The success alert is shown whatever exit code
-                // regsvr32 returns.
+                // Waits for regsvr32 to exit. The success alert is shown only when regsvr32
+                // returns 0.
                 process.WaitForExit();
+                bool blnRegistered = process.ExitCode == 0;
                 process.Close();
 
-                SysUtil.ShowAlert(this.m_RequisiteObj.CompanyName, this.m_RequisiteObj.ProductName, "Redemption API registered successfully.", Choice.OK, IconType.INFORMATION);
+                if (blnRegistered)
+                {
+                    SysUtil.ShowAlert(this.m_RequisiteObj.CompanyName, this.m_RequisiteObj.ProductName, "Redemption API registered successfully.", Choice.OK, IconType.INFORMATION);
+                }
             }
             catch (Exception)
             { 
