@@ -52,8 +52,8 @@ namespace PrinoVex.Gadgets.Windows.Forms.StylesSheet
 			// not found.
 			foreach(EnvDTE.ProjectItem projectItem in vsProject.ProjectItems)
 			{
-				// The comparison is case-sensitive, so "App.config" does not match.
-				if (projectItem.Name.Equals("app.config"))
+				// The comparison ignores case, so "App.config" matches too.
+				if (projectItem.Name.Equals("app.config", StringComparison.OrdinalIgnoreCase))
 				{
 					FileInfo fileInfo = new FileInfo(vsProject.FullName);
 					// The path is built from the project file's directory, e.g.
