@@ -36,7 +36,7 @@ namespace GalneVan.Tools
                 objParams.ChoiceButton = p_EType;
                 objParams.ObjIconType = p_EIconType;
                 objAlert.Text = p_strCaption;
-                objAlert.SetFeilds(objParams);
+                objAlert.SetFields(objParams);
                 objAlert.ShowDialog();
             }
             catch (Exception)
@@ -63,7 +63,7 @@ namespace GalneVan.Tools
                 objParams.ChoiceButton = p_EType;
                 objParams.ObjIconType = p_EIconType;
                 objAlert.Text = ProductName;
-                objAlert.SetFeilds(objParams);
+                objAlert.SetFields(objParams);
                 objAlert.ShowDialog();
             }
             catch (Exception)
@@ -99,7 +99,7 @@ namespace GalneVan.Tools
                 objParams.ChoiceButton = p_EType;
                 objParams.ObjIconType = p_EIconType;
                 objAlert.Text = ProductName;
-                objAlert.SetFeilds(objParams);
+                objAlert.SetFields(objParams);
                 objAlert.ShowDialog();
             }
             catch (Exception)
@@ -122,7 +122,7 @@ namespace GalneVan.Tools
             objParams.ProductName = p_strCaption;
             objParams.Message = p_strMessage;
             objAlert.Text = p_strCaption;
-            objAlert.SetFeilds(objParams);
+            objAlert.SetFields(objParams);
             objAlert.ShowDialog();
             return objAlert.DialogResult;
         }
@@ -145,7 +145,7 @@ namespace GalneVan.Tools
                 objParams.ChoiceButton = p_EType;
                 objParams.ObjIconType = p_EIconType;
                 objAlert.Text = ProductName;
-                objAlert.SetFeilds(objParams);
+                objAlert.SetFields(objParams);
                 objAlert.ShowDialog();
             }
             catch (Exception)

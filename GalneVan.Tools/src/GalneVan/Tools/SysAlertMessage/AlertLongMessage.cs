@@ -13,7 +13,7 @@ namespace GalneVan.Tools.SysAlertMessage
         private static ExceptionLogger m_objLogger = new ExceptionLogger("AlertLongMessage");
 
         /// <summary>
-        /// Reads and writes the title label directly, so it shows whatever SetFeilds or the
+        /// Reads and writes the title label directly, so it shows whatever SetFields or the
         /// designer last put there.
         /// </summary>
         public string CAPTION
@@ -57,7 +57,7 @@ namespace GalneVan.Tools.SysAlertMessage
         /// Sets the caption, message, link, buttons and icon of the alert
         /// </summary>
         /// <param name="p_objAlertparams">Represents the alert settings</param>
-        internal void SetFeilds(AlertParams p_objAlertparams)
+        internal void SetFields(AlertParams p_objAlertparams)
         {
             // Receives only the message text; the link, buttons and icon are taken straight from
             // the parameters.
@@ -176,7 +176,7 @@ namespace GalneVan.Tools.SysAlertMessage
             {
                 // Any error while filling the fields is only logged; the dialog is still shown,
                 // possibly partly filled.
-                m_objLogger.LogError("AlertLongMessage", "SetFeilds", exc.Message);
+                m_objLogger.LogError("AlertLongMessage", "SetFields", exc.Message);
             }
         }
 
@@ -224,7 +224,7 @@ namespace GalneVan.Tools.SysAlertMessage
 
         private void lnklblPath_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Reads the first link only, since SetFeilds leaves exactly one link in the
+            // Reads the first link only, since SetFields leaves exactly one link in the
             // collection.
             string target = lnklblPath.Links[0].LinkData.ToString();
             // The shell opens the stored value with its associated program, so a path or a web

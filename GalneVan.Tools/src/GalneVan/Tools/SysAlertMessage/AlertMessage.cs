@@ -35,7 +35,7 @@ namespace GalneVan.Tools.SysAlertMessage
         }
         
         //Assigned value to the display controls.
-        internal void SetFeilds(AlertParams p_objAlertparams)
+        internal void SetFields(AlertParams p_objAlertparams)
         {
             string l_strMessageString = null;
             try
@@ -133,7 +133,7 @@ namespace GalneVan.Tools.SysAlertMessage
 
             catch (Exception p_objException)
             {
-                m_objLogger.LogError("AlertMessage", "SetFeilds", p_objException.Message);
+                m_objLogger.LogError("AlertMessage", "SetFields", p_objException.Message);
             }
 
             #endregion
@@ -196,7 +196,7 @@ namespace GalneVan.Tools.SysAlertMessage
 
         private void lnklblPath_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // This reads the data stored by SetFeilds. It has no try/catch, so an error while
+            // This reads the data stored by SetFields. It has no try/catch, so an error while
             // starting the process is not logged.
             string strLinkVal = lnklblPath.Links[0].LinkData.ToString();
             System.Diagnostics.Process.Start(strLinkVal);
