@@ -15,8 +15,7 @@ namespace GalneVan.Tools
         static SysUtil()
         {
 
-            DateTime objDateTimeNow = DateTime.Now;
-            Year = Convert.ToString(objDateTimeNow.Year);
+            Year = Convert.ToString(DateTime.Now.Year);
         }
 
         /// <summary>

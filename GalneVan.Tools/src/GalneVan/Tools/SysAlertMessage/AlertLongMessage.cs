@@ -20,8 +20,7 @@ namespace GalneVan.Tools.SysAlertMessage
         {
             get
             {
-                string Caption = this.sysLabel_Caption.Text;
-                return Caption;
+                return this.sysLabel_Caption.Text;
             }
             set { this.sysLabel_Caption.Text = value; }
         }
@@ -30,8 +29,7 @@ namespace GalneVan.Tools.SysAlertMessage
         {
             get
             {
-                string ALERTMESSAGE = this.sysLabelMessage.Text;
-                return ALERTMESSAGE;
+                return this.sysLabelMessage.Text;
             }
             set { this.sysLabelMessage.Text = value; }
         }
@@ -59,9 +57,6 @@ namespace GalneVan.Tools.SysAlertMessage
         /// <param name="p_objAlertparams">Represents the alert settings</param>
         internal void SetFields(AlertParams p_objAlertparams)
         {
-            // Receives only the message text; the link, buttons and icon are taken straight from
-            // the parameters.
-            string text = null;
             try
             {
 
@@ -78,8 +73,7 @@ namespace GalneVan.Tools.SysAlertMessage
                 // The window title mirrors the caption label, as in AlertMessage.
                 this.Text = this.sysLabel_Caption.Text;
 
-                text = p_objAlertparams.Message;
-                this.sysLabelMessage.Text = text;
+                this.sysLabelMessage.Text = p_objAlertparams.Message;
 
 
                 // The link label stays hidden from the designer when no link text is given; any

@@ -37,7 +37,6 @@ namespace GalneVan.Tools.SysAlertMessage
         //Assigned value to the display controls.
         internal void SetFields(AlertParams p_objAlertparams)
         {
-            string l_strMessageString = null;
             try
             {
                 // The caption is "Company Product" only when a company name is given; otherwise it
@@ -50,12 +49,10 @@ namespace GalneVan.Tools.SysAlertMessage
                 {
                     sysLabel_Caption.Text = p_objAlertparams.ProductName;
                 }
-                l_strMessageString = p_objAlertparams.Message;
-
                 // The window title mirrors the caption label, so both read the same.
                 this.Text = sysLabel_Caption.Text;
 
-                sysLabelMessage.Text = l_strMessageString;
+                sysLabelMessage.Text = p_objAlertparams.Message;
 
                 // The link label starts hidden and is shown only when link text is given. Once
                 // shown it is never hidden again, even if a later call has no link text.

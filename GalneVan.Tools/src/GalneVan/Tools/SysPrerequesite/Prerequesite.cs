@@ -718,7 +718,7 @@ namespace GalneVan.Tools.SysPrerequesite
                 LogObj.LogError("SysAlertMessage", "checkMsOffice", ex.Message);
             }
 
-            return blnReturn; ;
+            return blnReturn;
         }
 
         /// <summary>
@@ -916,7 +916,7 @@ namespace GalneVan.Tools.SysPrerequesite
 
                     }
                 }
-                return reqType != null ? true : false;
+                return reqType != null;
             }
             catch (Exception ex)
             {
@@ -1064,7 +1064,7 @@ namespace GalneVan.Tools.SysPrerequesite
             {
                 // Creating the session is the whole check. It fails when the COM class is not
                 // registered.
-                RDOSession myR2 = new RDOSession();
+                new RDOSession();
                 this.m_isRedemptionRegistered = true;
             }
             catch (Exception ex)
