@@ -687,14 +687,13 @@ namespace GalneVan.Tools.SysPrerequesite
             try
             {
                 subkey = "SOFTWARE\\Microsoft\\Office\\12.0\\Word";
-                // 0x80000002 is HKEY_LOCAL_MACHINE, as in RegHive. WOW64_64Key (0x100) makes a 32
-                // bit process open the 64 bit view. A result of 0 means success. The opened handle
-                // is passed to RegCloseKey once the check is made.
-                result = RegOpenKeyEx((UIntPtr)0x80000002, subkey, 0, (int)(RegSAM.QueryValue | RegSAM.WOW64_64Key), out hkey);
+                // WOW64_64Key (0x100) makes a 32 bit process open the 64 bit view. A result of 0
+                // means success. The opened handle is passed to RegCloseKey once the check is made.
+                result = RegOpenKeyEx((UIntPtr)(uint)RegHive.HKEY_LOCAL_MACHINE, subkey, 0, (int)(RegSAM.QueryValue | RegSAM.WOW64_64Key), out hkey);
                 if (result != 0)
                 {
                     subkey = "SOFTWARE\\Microsoft\\Office\\14.0\\Word";
-                    result = RegOpenKeyEx((UIntPtr)0x80000002, subkey, 0, (int)(RegSAM.QueryValue | RegSAM.WOW64_64Key), out hkey);
+                    result = RegOpenKeyEx((UIntPtr)(uint)RegHive.HKEY_LOCAL_MACHINE, subkey, 0, (int)(RegSAM.QueryValue | RegSAM.WOW64_64Key), out hkey);
                     if (result == 0)
                     {
                         blnReturn = true;
