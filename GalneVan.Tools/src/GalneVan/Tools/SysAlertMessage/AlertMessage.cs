@@ -21,7 +21,7 @@ namespace GalneVan.Tools.SysAlertMessage
                 InitializeComponent();
             }
 
-            #region Cath
+            #region Catch
 
             catch (Exception p_objException)
             {
