@@ -17,7 +17,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Resources;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using Microsoft.Win32;
 using System.Globalization;
 
@@ -191,7 +190,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// Constructor of Prerequisite Class. This class is a dialog window, giving details about status of Prerequisites
         /// </summary>
         /// <param name="ObjRequisite">Requisites to be checked</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Prerequesite(Requisite ObjRequisite)
         {
             try
@@ -218,7 +216,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method initialises the Labels of the Dialog Window from Resource File.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal void InitializeControlLabelsFromResourceFile()
         {
             try
@@ -233,7 +230,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method checks and displays the status of prerequisites.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void checkPrerequisite()
         {
             try
@@ -342,7 +338,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// </summary>
         /// <param name="status">FALSE/TRUE</param>
         /// <param name="requisiteName">Name of th Condition</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void checkStatus(string status, string requisiteName)
         {
             try
@@ -500,7 +495,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method checks whether the Office 2007 or above version is installed or not.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void isOffice2007orAboveVersionInstalled()
         {
             try
@@ -677,7 +671,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method tells whether the Word registry key of Office 12.0 or 14.0 can be opened in the 64 bit registry view.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private bool checkMsOffice()
         {
             bool blnReturn = false;
@@ -724,7 +717,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// This method gives the details about Operating System Platform.
         /// </summary>
         /// <returns>Operating System Platform</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private string checkOSPlatform()
         {
             string platform = null;
@@ -780,7 +772,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method tells whether the Prerequisite condition .Net Framework 3.5 is installed on the machine or not.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void isFramework35()
         {
             try
@@ -818,7 +809,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method tells whether the Prerequisite condition .isNovell installed or not.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private string isNovellInstalled()
         {
             string retVal = null;
@@ -860,7 +850,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method tells whether the Prerequisite condition .isOutlookInstalled or not.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private bool isOutlookInstalled()
         {
             try
@@ -927,7 +916,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method checks the write access to filesystem.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void isFileSystemAccess()
         {
             //Instantiate a FileStream nf is null 
@@ -957,7 +945,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method tells whether the Prerequisite condition .isLotus Notes installed or not.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private string isLotusNotesInstalled()
         {
             string retVal = null;
@@ -994,7 +981,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This function checks availablity and register state of nlsxbe.dll, if not present it tries to register and future use of LotusNotes functionalities.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void checkNLSXBE()
         {
             try
@@ -1056,7 +1042,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method tells whether Redemption is registered or not.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void isRedemptionRegistered()
         {
             try
@@ -1080,7 +1065,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This method tells whether outlook profile is configured or not.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void isOutlookConfigured()
         {
             try
@@ -1114,7 +1098,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// </summary>
         /// <param name="value">prerequisite status</param>
         /// <param name="RowName">Name of the prerequisite</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void setImage(bool value, string RowName)
         {
             try
@@ -1171,7 +1154,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// </summary>    
         /// <param name="sender">System.object</param>
         /// <param name="e">System.EventArgs</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void sysButton_Ok_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -1182,7 +1164,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// </summary>
         /// <param name="sender">System.object</param>
         /// <param name="e">System.EventArgs</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void PrerequisteDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // RowIndex is -1 for a header click, which has no data row to read.
@@ -1197,7 +1178,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// This function opens the support link in the browser.
         /// </summary>        
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void supportLink_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
         {
             try
@@ -1213,7 +1193,6 @@ namespace GalneVan.Tools.SysPrerequesite
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void lblregisterLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             try
@@ -1225,7 +1204,6 @@ namespace GalneVan.Tools.SysPrerequesite
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal string GetOutlookBitFormat()
         {
             string oulookBitFormat = "x86";
@@ -1272,7 +1250,6 @@ namespace GalneVan.Tools.SysPrerequesite
             return oulookBitFormat;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void RegisterRedemption()
         {
 
@@ -1332,7 +1309,6 @@ namespace GalneVan.Tools.SysPrerequesite
 
         #endregion Methods
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ActionLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             try
@@ -1349,7 +1325,6 @@ namespace GalneVan.Tools.SysPrerequesite
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void PrerequisteDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex > -1)
@@ -1389,7 +1364,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -1402,7 +1376,6 @@ namespace GalneVan.Tools.SysPrerequesite
         /// <summary>
         /// Required method for Designer support.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
