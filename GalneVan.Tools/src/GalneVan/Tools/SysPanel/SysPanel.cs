@@ -14,7 +14,7 @@ namespace GalneVan.Tools.SysPanel
        internal bool m_movable;
        public bool f_blnCurvedge = false;
 
-       private MyEnum fg = MyEnum.Default;
+       private MyEnum m_borderColor = MyEnum.Default;
 
        public SysPanel()
         {
@@ -59,11 +59,11 @@ namespace GalneVan.Tools.SysPanel
         {
             get
             {
-                return fg;
+                return m_borderColor;
             }
             set
             {
-                fg = value;
+                m_borderColor = value;
             }       
         }
 
@@ -140,9 +140,9 @@ namespace GalneVan.Tools.SysPanel
        protected override void OnPaint(PaintEventArgs e)
        {
            base.OnPaint(e);
-           if (fg != MyEnum.Default)
+           if (m_borderColor != MyEnum.Default)
            {
-               using (Pen l_objPen = new Pen(Color.FromName(fg.ToString())))
+               using (Pen l_objPen = new Pen(Color.FromName(m_borderColor.ToString())))
                using (GraphicsPath l_objPath = getEdgePath(new Rectangle(0, 0, Width - 1, Height - 1)))
                {
                    e.Graphics.DrawPath(l_objPen, l_objPath);
