@@ -20,14 +20,7 @@ namespace TORTEZA.DDStreamReader
             // The array holds one slot per part: every file in the folder that is not a .txt file.
             l_intFiles = Array.FindAll(System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(p_strFilePath)), p_strFile => !p_strFile.EndsWith(".txt")).Length;
 
-            if (l_intFiles == 1)
-            {
-                m_arrFileStream = new System.IO.FileStream[1];
-            }
-            else
-            {
-                m_arrFileStream = new System.IO.FileStream[l_intFiles];
-            }
+            m_arrFileStream = new System.IO.FileStream[l_intFiles];
 
             int l_intLoop = 0;
 
