@@ -323,9 +323,9 @@ namespace GalneVan.Tools.SysPrerequesite
                 // header text set above is never seen.
                 this.PrerequisteDataGridView.Columns[3].Visible = false;
                 //To Display the Actions Corresponding to F.A.L.S.E condition
-               string Reason = this.PrerequisteDataGridView[2, 0].Value.ToString();
+               string status = this.PrerequisteDataGridView[2, 0].Value.ToString();
                 string component = this.PrerequisteDataGridView[0, 0].Value.ToString();
-                this.checkStatus(Reason, component);               
+                this.checkStatus(status, component);               
             }
             catch (Exception ex)
             {
@@ -869,20 +869,20 @@ namespace GalneVan.Tools.SysPrerequesite
                         if (reqKey != null)
                         {
                             double versionNum = 0.00;
-                            double q = 0.00;
+                            double subKeyVersion = 0.00;
                             string[] subKeyNames = reqKey.GetSubKeyNames();
                             for (int i = 0; i < subKeyNames.Length; i++)
                             {
-                                q = 0.00;
+                                subKeyVersion = 0.00;
                                 try
                                 {
                                     // Parsing with en-US settings reads "12.0" as 12 whatever the
                                     // machine's culture is. Names that are not numbers throw, are
-                                    // ignored and leave q at 0.
-                                    q = Convert.ToDouble(subKeyNames[i], CultureInfo.CreateSpecificCulture("en-US").NumberFormat);
+                                    // ignored and leave subKeyVersion at 0.
+                                    subKeyVersion = Convert.ToDouble(subKeyNames[i], CultureInfo.CreateSpecificCulture("en-US").NumberFormat);
                                 }
                                 catch { }
-                                if (q > versionNum) versionNum = q;
+                                if (subKeyVersion > versionNum) versionNum = subKeyVersion;
                             }
                             reqKey.Close();
 
@@ -1169,9 +1169,9 @@ namespace GalneVan.Tools.SysPrerequesite
             // RowIndex is -1 for a header click, which has no data row to read.
             if (e.RowIndex > -1)
             {
-                string Reason = this.PrerequisteDataGridView[2, e.RowIndex].Value.ToString();
+                string status = this.PrerequisteDataGridView[2, e.RowIndex].Value.ToString();
                 string component = this.PrerequisteDataGridView[0, e.RowIndex].Value.ToString();
-                this.checkStatus(Reason, component);
+                this.checkStatus(status, component);
             }
         }
 
@@ -1206,13 +1206,13 @@ namespace GalneVan.Tools.SysPrerequesite
 
         internal string GetOutlookBitFormat()
         {
-            string oulookBitFormat = "x86";
+            string outlookBitFormat = "x86";
             try
             {
                 // A 32 bit process always returns "x86" without reading the registry.
                 if (!m_Is64BitProcess)
                 {
-                    return oulookBitFormat;
+                    return outlookBitFormat;
                 }
 
                 string regSubKey = @"SOFTWARE\Microsoft\Office\14.0\Outlook";
@@ -1224,7 +1224,7 @@ namespace GalneVan.Tools.SysPrerequesite
                     {
                         // Bitness is read from the Outlook 14.0 key. The 15.0 key below is read
                         // when there is no 14.0 key.
-                        oulookBitFormat = (string)reqKey.GetValue("Bitness");
+                        outlookBitFormat = (string)reqKey.GetValue("Bitness");
                     }
                 }
 
@@ -1237,7 +1237,7 @@ namespace GalneVan.Tools.SysPrerequesite
                         string[] value = reqKey.GetValueNames();
                         if (value != null && value.Contains("Bitness"))
                         {
-                            oulookBitFormat = (string)reqKey.GetValue("Bitness");
+                            outlookBitFormat = (string)reqKey.GetValue("Bitness");
                         }
                     }
                 }
@@ -1247,7 +1247,7 @@ namespace GalneVan.Tools.SysPrerequesite
                 LogObj.LogError("SysAlertMessage", "GetOutlookBitFormat", ex);
             }
 
-            return oulookBitFormat;
+            return outlookBitFormat;
         }
 
         private void RegisterRedemption()
@@ -1331,9 +1331,9 @@ namespace GalneVan.Tools.SysPrerequesite
             {
                 // A click runs both this handler and CellContentClick, so a click on content
                 // refreshes the panel twice with the same row.
-                string Reason = this.PrerequisteDataGridView[2, e.RowIndex].Value.ToString();
+                string status = this.PrerequisteDataGridView[2, e.RowIndex].Value.ToString();
                 string component = this.PrerequisteDataGridView[0, e.RowIndex].Value.ToString();
-                this.checkStatus(Reason, component);
+                this.checkStatus(status, component);
             }
         }
 
